@@ -49,12 +49,12 @@ namespace updateSystemDotNet
         /// <summary>
         /// Replaces updateUrl when set, to point a run at a folder on this machine.
         /// </summary>
-        public const string UpdateUrlVariable = "UPDATESYSTEMDOTNET_UPDATEURL";
+        private const string UpdateUrlVariable = "UPDATESYSTEMDOTNET_UPDATEURL";
 
         /// <summary>
         /// Name of the file at the update location that holds the newest version number.
         /// </summary>
-        public const string VersionFileName = "version.txt";
+        private const string VersionFileName = "version.txt";
 
         public string applicationLocation { get; set; }
         public bool autoCloseHostApplication { get; set; }
