@@ -64,8 +64,10 @@ namespace RemoteDesktopHistoryEditor.RDPRegistryUtility
             {
                 // OpenSubKey returns null if the subkey is gone between listing and opening, and
                 // the call would then throw. A missing UsernameHint value becomes an empty string.
-                // The subkeys opened here are not closed.
-                ListOfSavedServers.Add(new RegistryServerEntry(Servername, OpenedRegisteryKeyLocation.OpenSubKey(Servername,RegistryKeyPermissionCheck.ReadSubTree,RegistryRights.ExecuteKey).GetValue("UsernameHint","").ToString()));
+                using (RegistryKey ServerKey = OpenedRegisteryKeyLocation.OpenSubKey(Servername,RegistryKeyPermissionCheck.ReadSubTree,RegistryRights.ExecuteKey))
+                {
+                    ListOfSavedServers.Add(new RegistryServerEntry(Servername, ServerKey.GetValue("UsernameHint","").ToString()));
+                }
             }
             // Skipped if a subkey read throws, leaving the key open.
             OpenedRegisteryKeyLocation.Close();
