@@ -141,8 +141,7 @@ namespace RemoteDesktopHistoryEditor.UI.Forms
             List<RegistryServerEntry> List = new List<RegistryServerEntry>();
             foreach (object Item in listBox_SavedServerListe.Items)
             {
-                RegistryServerEntry Entry = (RegistryServerEntry)Item;
-                List.Add(Entry);
+                List.Add((RegistryServerEntry)Item);
             }
             return List;
         }
